@@ -1,0 +1,15 @@
+#nullable disable
+
+using System.Runtime.Serialization;
+
+namespace CYVITIX.Salesforce.Contract.Models.CRM.Campaign;
+
+[DataContract]
+public class CampaignMemberInfo
+{
+    [DataMember(Order = 1)]
+    public string CampaignId { get; set; }
+
+    [DataMember(Order = 2)]
+    public string[] ContactIds { get; set; }
+}

@@ -1,0 +1,34 @@
+#nullable disable
+
+using System.Runtime.Serialization;
+using System.Text.Json.Serialization;
+using CYVITIX.Service.Base.Models;
+using CYVITIX.Service.Base.Models.Responses;
+
+namespace CYVITIX.Salesforce.Contract.Models.Contacts;
+
+[DataContract]
+public class UpdateContactResponse : GrpcResponse
+{
+    public UpdateContactResponse(GrpcError error)
+    {
+        Error = error;
+    }
+
+    public UpdateContactResponse(string remoteContactId)
+    {
+        RemoteId = remoteContactId;
+    }
+
+    protected UpdateContactResponse()
+    {
+        // This method is intentionally left empty.
+    }
+
+    [JsonIgnore]
+    [DataMember(Order = 1)]
+    public override GrpcError? Error { get; set; }
+
+    [DataMember(Order = 2)]
+    public string? RemoteId { get; set; }
+}

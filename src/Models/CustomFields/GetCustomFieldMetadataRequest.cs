@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+using CYVITIX.Salesforce.Contract.Enums;
+
+namespace CYVITIX.Salesforce.Contract.Models.CustomFields
+{
+    [DataContract]
+    public class GetCustomFieldMetadataRequest
+    {
+        [DataMember(Order = 2)]
+        public CRMObjectType ObjectType { get; set; }        
+        [DataMember(Order = 1)]
+        public string UserId { get; set; } = string.Empty;
+       
+        [DataMember(Order = 3)]
+        public string RemotePropertyName { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,21 @@
+using System.Runtime.Serialization;
+using System.Text.Json.Serialization;
+using CYVITIX.Service.Base.Models;
+using CYVITIX.Service.Base.Models.Responses;
+
+namespace CYVITIX.Salesforce.Contract.Models.Objects;
+
+[DataContract]
+public class CreateRocketPhoneCallTaskResponse : GrpcResponse
+{
+  public CreateRocketPhoneCallTaskResponse(GrpcError error) => Error = error;
+  public CreateRocketPhoneCallTaskResponse(string remoteId) => RemoteId = remoteId;
+  public CreateRocketPhoneCallTaskResponse() { }
+
+  [JsonIgnore]
+  [DataMember(Order = 1)]
+  public override GrpcError Error { set; get; }
+
+  [DataMember(Order = 2)]
+  public string RemoteId { get; set; }
+}

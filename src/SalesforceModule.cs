@@ -1,0 +1,7 @@
+using ServiceRegister;
+
+namespace CYVITIX.Salesforce.Contract;
+
+public class SalesforceModule : IModule
+{
+}

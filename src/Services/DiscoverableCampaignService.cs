@@ -1,0 +1,20 @@
+using Microsoft.Extensions.Configuration;
+using ServiceRegister;
+using CYVITIX.Service.Base.Services.Discovery;
+
+namespace CYVITIX.Salesforce.Contract.Services;
+
+[SingletonService(false)]
+public class DiscoverableCampaignService : DiscoverableService<ICampaignService>
+{
+    private readonly SalesforceContract _contract = new SalesforceContract();
+    
+    public DiscoverableCampaignService(IServiceProvider services, IConfiguration configuration) : base(services, configuration)
+    {   
+    }
+
+    public override string ServiceName => _contract.ServiceName;
+
+    public override Task<ICampaignService> GetServiceAsync(CancellationToken cancellationToken = new CancellationToken()) =>
+        base.GetServiceAsync(_contract.ServiceName, cancellationToken);
+}

@@ -1,0 +1,18 @@
+using Microsoft.Extensions.Configuration;
+using ServiceRegister;
+using CYVITIX.Service.Base.Services.Discovery;
+
+namespace CYVITIX.Salesforce.Contract.Services;
+
+[SingletonService(false)]
+public class DiscoverableCRMContactService : DiscoverableService<ICRMContactService>
+{
+  private readonly SalesforceContract _contract = new SalesforceContract();
+
+  public DiscoverableCRMContactService(IServiceProvider services, IConfiguration configuration) : base(services, configuration) { }
+
+  public override string ServiceName => _contract.ServiceName;
+
+  public override Task<ICRMContactService> GetServiceAsync(CancellationToken cancellationToken = new CancellationToken()) =>
+      base.GetServiceAsync(_contract.ServiceName, cancellationToken);
+}

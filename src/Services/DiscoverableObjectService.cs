@@ -1,0 +1,20 @@
+using Microsoft.Extensions.Configuration;
+using ServiceRegister;
+using CYVITIX.Service.Base.Services.Discovery;
+
+namespace CYVITIX.Salesforce.Contract.Services;
+
+[SingletonService(false)]
+public class DiscoverableObjectService : DiscoverableService<IObjectService>
+{
+    private readonly SalesforceContract _contract = new SalesforceContract();
+    
+    public DiscoverableObjectService(IServiceProvider services, IConfiguration configuration) : base(services, configuration)
+    {   
+    }
+
+    public override string ServiceName => _contract.ServiceName;
+
+    public override Task<IObjectService> GetServiceAsync(CancellationToken cancellationToken = new CancellationToken()) =>
+        base.GetServiceAsync(_contract.ServiceName, cancellationToken);
+}
