@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 
 using CYVITIX.Service.Base.Models;
-using CYVITIX.Service.Base.Models.Exceptions;
 using CYVITIX.Service.Base.Models.Responses;
 
 namespace CYVITIX.Salesforce.Contract.Models.Accounts

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using CYVITIX.Salesforce.Contract.Util;
 using System.Text.Json.Serialization;
 using CYVITIX.Service.Base.Models;
 using CYVITIX.Service.Base.Models.Responses;

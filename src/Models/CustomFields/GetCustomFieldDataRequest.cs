@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using CYVITIX.Salesforce.Contract.Enums;
-using CYVITIX.Salesforce.Contract.Util;
 
 namespace CYVITIX.Salesforce.Contract.Models.CustomFields
 {

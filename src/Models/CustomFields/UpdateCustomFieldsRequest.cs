@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 using CYVITIX.Salesforce.Contract.Enums;
-using CYVITIX.Salesforce.Contract.Util;
 
 namespace CYVITIX.Salesforce.Contract.Models.CustomFields
 {

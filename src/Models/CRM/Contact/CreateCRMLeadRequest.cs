@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using CYVITIX.Service.Base.Models.Request;
-using CYVITIX.Salesforce.Contract.Util;
 
 
 namespace CYVITIX.Salesforce.Contract.Models.CRM.Contact

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using CYVITIX.Salesforce.Contract.Util;
 
 namespace CYVITIX.Salesforce.Contract.Models.CRM.Contact
 {

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using CYVITIX.Salesforce.Contract.Models;
 using CYVITIX.Salesforce.Contract.Models.CRM.Contact;
-using CYVITIX.Salesforce.Contract.Util;
 
 namespace CYVITIX.Salesforce.Contract.Models.CRM.Objects
 {

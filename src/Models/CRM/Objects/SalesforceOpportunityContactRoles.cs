@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using CYVITIX.Salesforce.Contract.Util;
 
 namespace CYVITIX.Salesforce.Contract.Models.CRM.Objects
 {
