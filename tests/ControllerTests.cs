@@ -55,6 +55,13 @@ public class ControllerTests(GatewayFixture gateway) : IClassFixture<GatewayFixt
     }
 
     [Fact]
+    public async Task RequestWithoutTokenGives401()
+    {
+        Assert.Equal(401, (await GatewayFixture.Send(gateway.Anonymous, "POST", "contact", """{"userId":"u-1","contacts":[]}""")).Status);
+        Assert.Equal(401, (await GatewayFixture.Send(gateway.Anonymous, "PUT", "campaign", Campaign)).Status);
+    }
+
+    [Fact]
     public async Task ServiceErrorsArePassedOn()
     {
         Assert.Equal((404, """{"statusCode":404,"message":"Campaign camp-x not found."}"""),

@@ -1,26 +1,33 @@
+using System.Security.Cryptography;
 using System.Text;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.IdentityModel.JsonWebTokens;
+using Microsoft.IdentityModel.Tokens;
 using Xunit;
 
 namespace CYVITIX.Salesforce.Contract.Tests;
 
 /// <summary>
-///     The example host, with discovery pointed at the stand-in (Client) or set to nothing (Undiscovered).
+///     The example host, with discovery pointed at the stand-in (Client) or set to nothing (Undiscovered),
+///     both sending a bearer token signed with the key set here; Anonymous sends none.
 /// </summary>
 public sealed class GatewayFixture : IAsyncLifetime
 {
     private readonly StandInFixture _standIn = new();
     private readonly List<WebApplicationFactory<Program>> _hosts = [];
+    private readonly byte[] _signingKey = RandomNumberGenerator.GetBytes(32);
 
     public HttpClient Client { get; private set; } = null!;
     public HttpClient Undiscovered { get; private set; } = null!;
+    public HttpClient Anonymous { get; private set; } = null!;
 
     public async Task InitializeAsync()
     {
         await _standIn.InitializeAsync();
         Client = Host(_standIn.Address);
         Undiscovered = Host("");
+        Anonymous = _hosts[0].CreateClient();
     }
 
     public async Task DisposeAsync()
@@ -33,9 +40,18 @@ public sealed class GatewayFixture : IAsyncLifetime
     private HttpClient Host(string discoveryAddress)
     {
         var host = new WebApplicationFactory<Program>().WithWebHostBuilder(builder =>
-            builder.UseSetting("Discovery:CYVITIX.Salesforce", discoveryAddress));
+            builder.UseSetting("Discovery:CYVITIX.Salesforce", discoveryAddress)
+                .UseSetting("Authentication:Schemes:Bearer:SigningKeys:0:Issuer", "dotnet-user-jwts")
+                .UseSetting("Authentication:Schemes:Bearer:SigningKeys:0:Value", Convert.ToBase64String(_signingKey)));
         _hosts.Add(host);
-        return host.CreateClient();
+        var client = host.CreateClient();
+        client.DefaultRequestHeaders.Authorization = new("Bearer", new JsonWebTokenHandler().CreateToken(new SecurityTokenDescriptor
+        {
+            Issuer = "dotnet-user-jwts",
+            Audience = "http://localhost:8080",
+            SigningCredentials = new(new SymmetricSecurityKey(_signingKey), SecurityAlgorithms.HmacSha256)
+        }));
+        return client;
     }
 
     public static async Task<(int Status, string Body)> Send(HttpClient client, string method, string route, string? json)

@@ -23,7 +23,7 @@ namespace CYVITIX.Salesforce.Contract.Controllers;
 /// </summary>
 [ApiExplorerSettings(GroupName = "Salesforce")]
 [Route("api/v{version:apiVersion}/crm/salesforce")]
-[AllowAnonymous]
+[Authorize]
 public class SalesforceCRMController : ApiController
 {
     private readonly IDiscoverableService<ICRMCampaignService> _crmCampaignServiceDiscovery;
