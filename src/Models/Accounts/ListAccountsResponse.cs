@@ -22,7 +22,7 @@ namespace CYVITIX.Salesforce.Contract.Models.Accounts
             AccountData[] data,
             PaginationData paginationData)
         {
-            ((GrpcListResponse<AccountData>)this).Data = data;
+            Data = data;
             Pagination = paginationData;
         }
 
@@ -34,13 +34,13 @@ namespace CYVITIX.Salesforce.Contract.Models.Accounts
             GrpcError error)
         {
             Error = error;
-            ((GrpcListResponse<AccountData>)this).Data = Array.Empty<AccountData>();
+            Data = Array.Empty<AccountData>();
             Pagination = new PaginationData();
         }
 
         protected ListAccountsResponse()
         {
-            ((GrpcListResponse<AccountData>)this).Data = Array.Empty<AccountData>();
+            Data = Array.Empty<AccountData>();
             Pagination = new PaginationData();
         }
 
