@@ -31,7 +31,7 @@ public interface IActivityService
     /// <param name="context">The call context.</param>
     /// <returns>Task containing the response with the created email activity.</returns>
     [OperationContract]
-    System.Threading.Tasks.Task<CreateEmailActivityResponse> CreateEmailActivityAsync(
+    Task<CreateEmailActivityResponse> CreateEmailActivityAsync(
         CreateEmailActivityRequest request, CallContext context = default);
 
     /// <summary>
@@ -41,7 +41,7 @@ public interface IActivityService
     /// <param name="context">The call context.</param>
     /// <returns>Task containing the response with the created activity attachment.</returns>
     [OperationContract]
-    System.Threading.Tasks.Task<CreateActivityAttachmentResponse> CreateActivityAttachmentAsync(
+    Task<CreateActivityAttachmentResponse> CreateActivityAttachmentAsync(
         CreateActivityAttachmentRequest request, CallContext context = default);
 
     /// <summary>
